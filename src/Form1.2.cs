@@ -342,20 +342,14 @@ namespace BizDrawClient
 
         }
 
-        /// <summary>
-        /// This button runs undo.
-        /// </summary>
         private void TmpLeft_Click(object sender, EventArgs e)
         {
-            tDocumentSpace1.tUndo_Click(sender, null);
+            tDocumentSpace1.tLeft_Click();
         }
 
-        /// <summary>
-        /// This button runs redo.
-        /// </summary>
         private void TmpTop_Click(object sender, EventArgs e)
         {
-            tDocumentSpace1.tRedo_Click();
+            tDocumentSpace1.tTop_Click();
         }
 
         private void TmpWidth_Click(object sender, EventArgs e)
@@ -385,12 +379,12 @@ namespace BizDrawClient
 
         private void TmpBringToFront_Click(object sender, EventArgs e)
         {
-            tDocumentSpace1.SendSelectionToBack();
+            tDocumentSpace1.BringSelectionToFront();
         }
 
         private void TmpSendToBack_Click(object sender, EventArgs e)
         {
-            tDocumentSpace1.BringSelectionToFront();
+            tDocumentSpace1.SendSelectionToBack();
         }
 
         private void TmpZoomIn_Click(object sender, EventArgs e)

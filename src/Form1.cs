@@ -445,11 +445,11 @@ namespace BizDrawClient
 			myButton42.Text = toolStripButton12.ToolTipText;
 			myButton43.Text = toolStripButton14.ToolTipText;
 			myButton44.Text = TmpWidth.ToolTipText;
-			myButton45.Text = TmpHeight.ToolTipText;
+			myButton45.Text = TmpHeight.Text;
 			myButton46.Text = TmpCopy.ToolTipText;
 			myButton47.Text = TmpPaste.ToolTipText;
 			myButton48.Text = TmpDel.ToolTipText;
-			myButton49.Text = TmpUndo.ToolTipText;
+			myButton49.Text = TmpUndo.Text;
 			myButton52.Text = TmpSendToBack.ToolTipText;
 			myButton53.Text = TmpBringToFront.Text;
 			//-----------光标操作区
@@ -458,11 +458,11 @@ namespace BizDrawClient
 			// sources. Change both groups together so they stay in step.
 			myButton101.Text = TmpPaste.ToolTipText;
 			myButton100.Text = TmpDel.ToolTipText;
-			myButton99.Text = TmpUndo.ToolTipText;
+			myButton99.Text = TmpUndo.Text;
 			myButton104.Text = TmpSendToBack.ToolTipText;
 			myButton103.Text = TmpBringToFront.Text;
 			//------------视图操作区
-			myButton54.Text = toolStripButton40.ToolTipText;
+			myButton54.Text = toolStripButton40.Text;
 			// The view-area buttons myButton54 to myButton58 and myButton94 to myButton98 take the
 			// same sources in crossed order: 54 and 96, 55 and 95, 56 and 94, 57 and 98, 58 and
 			// 97.
@@ -470,7 +470,7 @@ namespace BizDrawClient
 			myButton56.Text = toolStripButton50.ToolTipText;
 			myButton57.Text = toolStripButton1.ToolTipText;
 			myButton58.Text = toolStripButton6.Text;
-			myButton96.Text = toolStripButton40.ToolTipText;
+			myButton96.Text = toolStripButton40.Text;
 			myButton95.Text = toolStripButton49.ToolTipText;
 			myButton94.Text = toolStripButton50.ToolTipText;
 			myButton98.Text = toolStripButton1.ToolTipText;
