@@ -829,6 +829,7 @@ namespace BizDrawClient
 			flowLayoutPanel3.Controls.Add(this.myButton106);
 			flowLayoutPanel3.Controls.Add(this.myButton110);
 			flowLayoutPanel3.Controls.Add(this.myButton124);
+			flowLayoutPanel3.AutoScroll = true;
 			flowLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
 			flowLayoutPanel3.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
 			// 

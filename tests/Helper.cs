@@ -10,6 +10,19 @@ using Xunit;
 namespace BizDrawClient.Tests
 {
     /// <summary>
+    /// Tests that each drive a main window of their own.
+    /// </summary>
+    public abstract class FormTests : IDisposable
+    {
+        protected readonly Form1 form = Helper.NewForm();
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+    }
+
+    /// <summary>
     /// Builds Form1 as Program does and reaches its private members.
     /// </summary>
     static class Helper

@@ -456,26 +456,26 @@ namespace BizDraw.Controls
             Area.Refresh();
         }
 
-        /// <summary>
-        /// Moves the selection to the end of Items, drawn last, so on top.
-        /// </summary>
         public void BringSelectionToFront()
         {
-            List<DrawObject> list = Items.Selection;
-            if (list.Count == 0) return;
-            Area.Document.PushUndo();
-            Items.RemoveAll(o => o.Selected);
-            Items.AddRange(list);
-            Area.Refresh();
+            MoveSelection(true);
         }
 
         public void SendSelectionToBack()
         {
+            MoveSelection(false);
+        }
+
+        /// <summary>
+        /// Moves the selection to the end of Items, drawn last, so on top; or to the start.
+        /// </summary>
+        private void MoveSelection(bool bFront)
+        {
             List<DrawObject> list = Items.Selection;
             if (list.Count == 0) return;
             Area.Document.PushUndo();
             Items.RemoveAll(o => o.Selected);
-            Items.InsertRange(0, list);
+            Items.InsertRange(bFront ? Items.Count : 0, list);
             Area.Refresh();
         }
 
