@@ -12,7 +12,7 @@ namespace BizDrawClient
     public class ZForm : Form
     {
         /// <summary>
-        /// The number of ticks the derived window counts from.
+        /// The start value of the derived window's tick counter.
         /// </summary>
         protected const int intNum = 60;
 
