@@ -598,14 +598,15 @@ namespace BizDrawClient
             
         }
 
+        private ToolTip tip = new ToolTip();
+
         /// <summary>
-        /// A new ToolTip is made on each hover. It appears after 100 ms and stays for 5 s, with 200
+        /// One ToolTip serves every hover. It appears after 100 ms and stays for 5 s, with 200
         /// ms between reshows, and shows only while the form is active. The sender must be a Label
         /// or derive from one, or the cast throws.
         /// </summary>
         private void ShowToolTip(object sender,string str)
         {
-            ToolTip tip = new ToolTip();
             tip.AutoPopDelay = 5000;
             tip.InitialDelay = 100;
             tip.ReshowDelay = 200;

@@ -627,6 +627,7 @@ namespace BizDrawClient
 				myButton18.Text = "Clock Display";
 				myButton19.Text = "RTC Display";
 				myButton20.Text = "Basic Graphic";
+				myButton21.Text = "special apply";
 				myButton22.Text = "QR Code";
 				myButton23.Text = "Area Scrolling Display";
 				myButton24.Text = "Data Window Display";
