@@ -200,6 +200,7 @@ namespace BizDrawClient
             if (tDocumentSpace1.frm_pre != null) tDocumentSpace1.frm_pre.Close();
 
             tDocumentSpace1.NewDocument();
+            timer1.Start();
         }
 
         private void 打开OToolStripButton_Click(object sender, EventArgs e)
@@ -231,7 +232,8 @@ namespace BizDrawClient
         }
         private void WaitSaveFinish()
         {
-            // timer1 is stopped before the wait and is not restarted here.
+            // timer1 is stopped before the wait, so no autosave runs while the exit question is
+            // open; the callers that carry on start it again.
             timer1.Stop();
             // With no document file name there is nothing being saved, so it returns at once.
             if (tDocumentSpace1.documentFileName == null) return;
@@ -254,6 +256,7 @@ namespace BizDrawClient
             // old path.
             tDocumentSpace1.CloseDocument(false);
             Globel.ProjectPath = "";
+            timer1.Start();
         }
 
         /// <summary>
@@ -328,6 +331,7 @@ namespace BizDrawClient
                 else if (result == DialogResult.Cancel)
                 {
                     e.Cancel = true;
+                    timer1.Start();
                     return;
                 }
             }

@@ -74,12 +74,14 @@ namespace BizDrawClient.Tests
             Assert.Null(Space(form).m_Btnproperty);
             Assert.Empty(Items(form));
             Assert.Equal("", Globel.ProjectPath);
+            Assert.True(Get<Timer>(form, "timer1").Enabled);
         }
 
         [Fact]
         public void AutosaveWritesOnlyAProjectWithAFile()
         {
             Click(form, "新建NToolStripButton_Click");
+            Assert.True(Get<Timer>(form, "timer1").Enabled);
             Click(form, "timer1_Tick");
             string file = OpenProject(form, 0xFF, 0, 0, 320, 240);
             ImportFileOf(form, 3, 1, 2, 3, 4);
