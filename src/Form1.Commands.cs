@@ -30,9 +30,7 @@ namespace BizDrawClient
         public Form1()
         {
             OperatingSystem os = Environment.OSVersion;
-            PlatformID pid = os.Platform;
             Int32 v1 = os.Version.Major;
-            Int32 v2 = os.Version.Minor;
             // Any major version of 6 or higher sets the flag, not only one release. The flag only
             // changes the sizing margins below.
             if (v1 >= 6)
@@ -41,7 +39,7 @@ namespace BizDrawClient
             }
             InitializeComponent();
             initialDocument();
-            string name = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name.ToString();
+            string name = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
             // Keeps the text after the first dot, e.g. "A.B" gives "B". With no dot, IndexOf
             // returns -1, so the whole name is kept.
             name = name.Substring(name.IndexOf('.') + 1);
@@ -271,10 +269,7 @@ namespace BizDrawClient
                 case 0x4A:
                     if (this.Handle.ToInt32() != m.WParam.ToInt32())
                     {
-                        COPYDATASTRUCT cds = default(COPYDATASTRUCT);
-                        Type mytype = cds.GetType();
-                        cds = (COPYDATASTRUCT)m.GetLParam(mytype);
-                        uint data = (uint)(int)cds.dwData;
+                        COPYDATASTRUCT cds = (COPYDATASTRUCT)m.GetLParam(typeof(COPYDATASTRUCT));
                         // The sender's buffer is only valid while this message is being handled,
                         // so its cbData bytes are copied into a managed array first.
                         byte[] bytes = new byte[cds.cbData];
@@ -401,7 +396,7 @@ namespace BizDrawClient
 
         private void TmpZoomOut_Click(object sender, EventArgs e)
         {
-            tDocumentSpace1.tZoomOut_Click(sender, null); TmpZoom.Text = Globel.TmpZoom; ; comboBox2.Text = Globel.TmpZoom;
+            tDocumentSpace1.tZoomOut_Click(sender, null); TmpZoom.Text = Globel.TmpZoom; comboBox2.Text = Globel.TmpZoom;
         }
 
         private void TmpZoom_KeyDown(object sender, KeyEventArgs e)
@@ -563,7 +558,7 @@ namespace BizDrawClient
             string xx = "";
             // The path is quoted so a folder with spaces stays one argument. For example, C:\P
             // with language 0 gives "C:\P\FENTAVIO_SET" 3 0.
-            xx = xx + "\"" + tDocumentSpace1.filepath.ToString() + "\\FENTAVIO_SET\"";
+            xx = xx + "\"" + tDocumentSpace1.filepath + "\\FENTAVIO_SET\"";
             xx += " ";
             xx += tyy.ToString();
             xx += " ";
@@ -585,9 +580,8 @@ namespace BizDrawClient
         /// </summary>
         private void GetPressName()
         {
-            IntPtr hwnd = new IntPtr(0);
             // 根据窗口名和类名获取该窗口句柄
-            hwnd = FindWindow(null, "FENTAVIO DGUS");
+            IntPtr hwnd = FindWindow(null, "FENTAVIO DGUS");
 
             if (hwnd.ToInt32() > 0)
             {

@@ -65,9 +65,8 @@ namespace BizDrawClient
                     // The old selection is cleared first so that only the chosen kind ends up
                     // selected. The same pattern repeats in every case below.
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        // An object with a null configObject fails every is test and is never
 				        // selected.
 				        if (g1.configObject is VarInput)
@@ -80,9 +79,8 @@ namespace BizDrawClient
 			        break;
                 case 1:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is PopMenu)
 				        {
                             g1.SetSelectedState(true,false);
@@ -92,9 +90,8 @@ namespace BizDrawClient
 			        break;
                 case 2:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is IncManager)
 				        {
                             g1.SetSelectedState(true,false);
@@ -104,9 +101,8 @@ namespace BizDrawClient
 			        break;
                  case 3:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is DragManager)
 				        {
                             g1.SetSelectedState(true,false);
@@ -116,9 +112,8 @@ namespace BizDrawClient
 			        break;
                  case 4:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is SwipeAdjust)
 				        {
                             g1.SetSelectedState(true,false);
@@ -128,9 +123,8 @@ namespace BizDrawClient
 			        break;           
                   case 5:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is KeyCodeReturn)
 				        {
 					        // Indexes 5 and 6 both pick KeyCodeReturn objects, split by BaseTouch:
@@ -143,9 +137,8 @@ namespace BizDrawClient
 			        break;
                  case 6:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is KeyCodeReturn)
 				        {
 					        if (!((KeyCodeReturn)g1.configObject).BaseTouch)
@@ -156,9 +149,8 @@ namespace BizDrawClient
 			        break;
                  case 7:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is TextInput)
 				        {
                             g1.SetSelectedState(true,false);
@@ -168,9 +160,8 @@ namespace BizDrawClient
 			        break;
                  case 8:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is SwipePage)
 				        {
                             g1.SetSelectedState(true,false);
@@ -180,9 +171,8 @@ namespace BizDrawClient
 			        break;
                     case 9:
                         this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is IconShow)
 				        {
                             g1.SetSelectedState(true,false);
@@ -192,9 +182,8 @@ namespace BizDrawClient
 			        break;
                     case 10:
                         this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is AnimateShow)
 				        {
                             g1.SetSelectedState(true,false);
@@ -204,9 +193,8 @@ namespace BizDrawClient
 			        break;
                     case 11:
                         this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is SliderShow)
 				        {
                             g1.SetSelectedState(true,false);
@@ -216,9 +204,8 @@ namespace BizDrawClient
 			        break;
                     case 12:
                         this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is ArtTextShow )
 				        {
                             g1.SetSelectedState(true,false);
@@ -229,9 +216,8 @@ namespace BizDrawClient
                    
                     case 13:
                         this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is ImageAnimateShow)
 				        {
                             g1.SetSelectedState(true,false);
@@ -241,9 +227,8 @@ namespace BizDrawClient
 			        break;
                     case 14:
                         this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is ICONRotate )
 				        {
                             g1.SetSelectedState(true,false);
@@ -254,9 +239,8 @@ namespace BizDrawClient
                    
             case 15:
                 this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-                foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+                foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
                 {
-                    DrawObject g1 = g as DrawObject;
                     if (g1.configObject is bitIcon )
                     {
                         g1.SetSelectedState(true,false);
@@ -266,9 +250,8 @@ namespace BizDrawClient
                 break;
             case 16:
                 this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-                foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+                foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
                 {
-                    DrawObject g1 = g as DrawObject;
                     if (g1.configObject is DataTextShow )
                     {
                         g1.SetSelectedState(true,false);
@@ -278,9 +261,8 @@ namespace BizDrawClient
                 break;
            case 17:
                 this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-                foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+                foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
                 {
-                    DrawObject g1 = g as DrawObject;
                     if (g1.configObject is TextShow )
                     {
                         g1.SetSelectedState(true,false);
@@ -290,9 +272,8 @@ namespace BizDrawClient
                 break;
                 case 18:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-                    foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+                    foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
                     {
-                        DrawObject g1 = g as DrawObject;
                         if (g1.configObject is Clock_Dis )
                         {
                             g1.SetSelectedState(true,false);
@@ -302,9 +283,8 @@ namespace BizDrawClient
                     break;
                 case 19:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-                    foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+                    foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
                     {
-                        DrawObject g1 = g as DrawObject;
                         if (g1.configObject is RtcTextShow )
                         {
                             g1.SetSelectedState(true,false);
@@ -314,9 +294,8 @@ namespace BizDrawClient
 			        break;
                  case 20:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is Data_Window )
 				        {
                             g1.SetSelectedState(true,false);
@@ -327,9 +306,8 @@ namespace BizDrawClient
                    
                  case 21:
                     this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-			        foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+			        foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
 			        {
-				        DrawObject g1 = g as DrawObject;
 				        if (g1.configObject is ZoneScrolling)
 				        {
                             g1.SetSelectedState(true,false);
@@ -339,9 +317,8 @@ namespace BizDrawClient
 			        break;
             case 22:
                 this.tDocumentSpace1.tempeditor.drawArea1.Document.Items.UnselectAll();
-                foreach (DrawObject g in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
+                foreach (DrawObject g1 in tDocumentSpace1.tempeditor.drawArea1.Document.Items)
                 {
-                    DrawObject g1 = g as DrawObject;
                     if (g1.configObject is Two_Dimension )
                     {
                         g1.SetSelectedState(true,false);
@@ -488,12 +465,7 @@ namespace BizDrawClient
 
             if ((Globel.ProjectPath != null) && (Globel.ProjectPath != ""))
             {
-                // CreateGraphics hands back a Graphics that the caller must dispose, which happens
-                // right after the measure.
-                Graphics g1 = this.CreateGraphics();
                 this.TopText = "Fabrikam Project Path:" + Globel.ProjectPath;
-                SizeF size = g1.MeasureString(this.TopText, this.label1.Font);
-                g1.Dispose();
                 timer2.Enabled = false;
             }
             else
