@@ -106,15 +106,15 @@ namespace BizDrawClient
                 // during which the UI thread is blocked before the form loads.
                 for (int i = 0; i < m_image.Length; i++)
                 {
-                    string strxx = "";
+                    string dots = "";
 
                     // Cycles zero to four dots, e.g. frame 7 shows 2 dots.
                     int cnt = i % 5;
                     for (int j = 0; j < cnt; j++)
                     {
-                        strxx += ".";
+                        dots += ".";
                     }
-                    Splasher.Status = strinittext + strxx;
+                    Splasher.Status = strinittext + dots;
                     Splasher.Status_Image = m_image[i];
                     Thread.Sleep(50);
                     m_image[i].Dispose();
@@ -158,8 +158,8 @@ namespace BizDrawClient
 
         public string Prjtext
         {
-            get { return d; }
-            set { d = value; }
+            get { return prjtext; }
+            set { prjtext = value; }
         }
         private void myForm_MyFormMouseDown(object sender, MouseEventArgs e)
         {
@@ -555,16 +555,15 @@ namespace BizDrawClient
         private void toolStripButton6_Click(object sender, EventArgs e)
         {
             int tyy = 3;
-            string xx = "";
             // The path is quoted so a folder with spaces stays one argument. For example, C:\P
             // with language 0 gives "C:\P\FENTAVIO_SET" 3 0.
-            xx = xx + "\"" + tDocumentSpace1.filepath + "\\FENTAVIO_SET\"";
-            xx += " ";
-            xx += tyy.ToString();
-            xx += " ";
-            xx += nLanguage.ToString();
+            string arguments = "\"" + tDocumentSpace1.filepath + "\\FENTAVIO_SET\"";
+            arguments += " ";
+            arguments += tyy.ToString();
+            arguments += " ";
+            arguments += nLanguage.ToString();
             // Process.Start throws if TOOL\AllTool.exe is missing under the startup folder.
-            Process.Start(StartPath + "\\TOOL" + "\\AllTool.exe", xx);
+            Process.Start(StartPath + "\\TOOL" + "\\AllTool.exe", arguments);
         }
         public string language_name = "Chinese";
         ClassLanguage classlanguage = new ClassLanguage();

@@ -510,8 +510,8 @@ namespace BizDrawClient
         /// </summary>
         private void myButton59_Click(object sender, EventArgs e)
         {
-            string FilePatn = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Language\\Lang.ini";
-            ClassINI.WritePrivateProfileString("Language", "Language", "Chinese", FilePatn);
+            string FilePath = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Language\\Lang.ini";
+            ClassINI.WritePrivateProfileString("Language", "Language", "Chinese", FilePath);
         }
 
         /// <summary>
@@ -519,8 +519,8 @@ namespace BizDrawClient
         /// </summary>
         private void myButton60_Click(object sender, EventArgs e)
         {
-            string FilePatn = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Language\\Lang.ini";
-            ClassINI.WritePrivateProfileString("Language", "Language", "English", FilePatn);
+            string FilePath = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Language\\Lang.ini";
+            ClassINI.WritePrivateProfileString("Language", "Language", "English", FilePath);
 
         }
 

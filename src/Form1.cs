@@ -292,7 +292,7 @@ namespace BizDrawClient
         private MyButton myButton23;
         private MyButton myButton22;
         private MyButton myButton109;
-        private string d;
+        private string prjtext;
         #endregion
 
         #region Set_Text() 切换中英文时 设置分类页面各控件文字
@@ -308,15 +308,15 @@ namespace BizDrawClient
 			string f_lang = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Language\\Lang.ini";
 			// The capacity here and the size argument on the next line are both 1024. If one
 			// changes, change the other, so the size passed never exceeds the buffer.
-			System.Text.StringBuilder s_bulider = new System.Text.StringBuilder(1024);
+			System.Text.StringBuilder s_builder = new System.Text.StringBuilder(1024);
 			// The path is built from ApplicationBase, so Lang.ini is looked up beside the
 			// executable whatever the working directory is. "Chinese" is passed as the default
 			// value for when the section or key is not found.
-			BizDraw.ClassINI.GetPrivateProfileString("Language", "Language", "Chinese", s_bulider, 1024, f_lang);//读取Lang.ini文件的类别,默认为Chinese
+			BizDraw.ClassINI.GetPrivateProfileString("Language", "Language", "Chinese", s_builder, 1024, f_lang);//读取Lang.ini文件的类别,默认为Chinese
 			// The value is trimmed so stray spaces around it in Lang.ini don't defeat the exact
 			// comparison with "Chinese" below. That comparison is case-sensitive, so "chinese"
 			// takes the English path.
-			language_name = s_bulider.ToString().Trim();  //获取类别字符串并去空格
+			language_name = s_builder.ToString().Trim();  //获取类别字符串并去空格
 			// change_language has to run before change_language_formmain, and both before any
 			// myFormMain field is read. Otherwise the captions come from whatever language was
 			// loaded earlier.

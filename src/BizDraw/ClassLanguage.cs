@@ -28,11 +28,11 @@ namespace BizDraw
         /// </summary>
         public void change_language_formmain()
         {
-            StringBuilder s_bulider = new StringBuilder(1024);
+            StringBuilder s_builder = new StringBuilder(1024);
             foreach (FieldInfo field in typeof(MyFormMain).GetFields())
             {
-                ClassINI.GetPrivateProfileString("FormMain", field.Name, "", s_bulider, 1024, languageFile);
-                field.SetValue(myFormMain, s_bulider.ToString());
+                ClassINI.GetPrivateProfileString("FormMain", field.Name, "", s_builder, 1024, languageFile);
+                field.SetValue(myFormMain, s_builder.ToString());
             }
         }
     }

@@ -59,9 +59,9 @@ namespace BizDraw.Controls
         public void Set_Text()
         {
             string f_lang = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Language\\Lang.ini";
-            StringBuilder s_bulider = new StringBuilder(1024);
-            ClassINI.GetPrivateProfileString("Language", "Language", "Chinese", s_bulider, 1024, f_lang);
-            bChinese = s_bulider.ToString().Trim() == "Chinese";
+            StringBuilder s_builder = new StringBuilder(1024);
+            ClassINI.GetPrivateProfileString("Language", "Language", "Chinese", s_builder, 1024, f_lang);
+            bChinese = s_builder.ToString().Trim() == "Chinese";
             m_DGUS.bChinese = bChinese;
             m_DGUS.Set_Text();
         }
