@@ -266,7 +266,7 @@ namespace BizDrawClient
         {
             switch (m.Msg)
             {
-                case 0x4A:
+                case WM_COPYDATA:
                     if (this.Handle.ToInt32() != m.WParam.ToInt32())
                     {
                         COPYDATASTRUCT cds = (COPYDATASTRUCT)m.GetLParam(typeof(COPYDATASTRUCT));
