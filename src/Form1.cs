@@ -17,7 +17,7 @@ namespace BizDrawClient
 	public partial class Form1 : ZForm
 	{
 
-        #region (1) Win32 API
+        #region Win32 API
 
         [DllImport("User32.dll", EntryPoint = "SendMessage")]
         private static extern int SendMessage(int hWnd, int Msg, int wParam, int lParam);
@@ -70,10 +70,10 @@ namespace BizDrawClient
 
 
 
-        #endregion (1) Win32 API
+        #endregion Win32 API
 
 
-        #region (2) Declare变量
+        #region Declare变量
 
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.NotifyIcon notifyIcon1;
